@@ -62,6 +62,7 @@ namespace CardLoaderMod
             // that have categories use ChoiceNode and TraderOffer instead.
             NewMetaCategories.Add(CardMetaCategory.GBCPlayable);
             NewAbilities.Add(Ability.DrawRandomCardOnDeath); NewAbilities.Add(Ability.ActivatedDrawSkeleton);
+            NewAbilities.Add(Ability.IceCube);
             CardModificationInfo NewModInfo = new CardModificationInfo();
             List<CardAppearanceBehaviour.Appearance> NewAppearance = new List<CardAppearanceBehaviour.Appearance>();
             NewAppearance.Add(CardAppearanceBehaviour.Appearance.PixelStatIcons);
@@ -141,6 +142,7 @@ namespace CardLoaderMod
             NewMetaCategories.Add(CardMetaCategory.ChoiceNode);
             NewMetaCategories.Add(CardMetaCategory.TraderOffer);
             NewAbilities.Add(Ability.ActivatedDrawSkeleton);
+            NewAbilities.Add(Ability.IceCube);
             // This identifier is not passed to NewCard.Add. The Add call at the end of this method
             // builds its own identifier pointing at "Sans2".
             IceCubeIdentifier NewIceIdentifier = new IceCubeIdentifier("Sans");
@@ -168,6 +170,7 @@ namespace CardLoaderMod
             EvolveParams NewEvolveParams = new EvolveParams();
 			
             NewAbilities.Add(Ability.FreeRandomSkeletons);
+            NewAbilities.Add(Ability.TailOnHit);
             CardModificationInfo NewModInfo = new CardModificationInfo();
             List<CardAppearanceBehaviour.Appearance> NewAppearance = new List<CardAppearanceBehaviour.Appearance>();
             NewAppearance.Add(CardAppearanceBehaviour.Appearance.RareCardBackground);
@@ -258,6 +261,7 @@ namespace CardLoaderMod
 			
             NewMetaCategories.Add(CardMetaCategory.GBCPlayable);
             NewAbilities.Add(Ability.Submerge);
+            NewAbilities.Add(Ability.Evolve);
             CardModificationInfo NewModInfo = new CardModificationInfo();
             List<CardAppearanceBehaviour.Appearance> NewAppearance = new List<CardAppearanceBehaviour.Appearance>();
             NewAppearance.Add(CardAppearanceBehaviour.Appearance.PixelStatIcons);
@@ -371,6 +375,7 @@ namespace CardLoaderMod
 			
             NewMetaCategories.Add(CardMetaCategory.GBCPlayable);
             NewAbilities.Add(Ability.Submerge); NewAbilities.Add(Ability.DrawRandomCardOnDeath);
+            NewAbilities.Add(Ability.Evolve);
             CardModificationInfo NewModInfo = new CardModificationInfo();
             List<CardAppearanceBehaviour.Appearance> NewAppearance = new List<CardAppearanceBehaviour.Appearance>();
             NewAppearance.Add(CardAppearanceBehaviour.Appearance.PixelStatIcons);

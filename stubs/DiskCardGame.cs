@@ -28,7 +28,8 @@ namespace DiskCardGame
         Ethereal,
         SkeletonStrafe,
         MoveAlone,
-        SkeletonCrusher
+        SkeletonCrusher,
+        Evolve
     }
 
     public enum CardComplexity

@@ -44,7 +44,7 @@ public class PluginTests
         var undyne = Card("Undyne");
         Assert.Equal((2, 5, 3, 0, 0), (undyne.baseAttack, undyne.baseHealth, undyne.bloodCost, undyne.bonesCost, undyne.energyCost));
         Assert.Equal(new[] { CardMetaCategory.GBCPlayable }, undyne.metaCategories);
-        Assert.Equal(new[] { Ability.DrawRandomCardOnDeath, Ability.ActivatedDrawSkeleton }, undyne.abilities);
+        Assert.Equal(new[] { Ability.DrawRandomCardOnDeath, Ability.ActivatedDrawSkeleton, Ability.IceCube }, undyne.abilities);
 
         var papyrus = Card("Papyrus");
         Assert.Equal((2, 3, 0, 2, 0), (papyrus.baseAttack, papyrus.baseHealth, papyrus.bloodCost, papyrus.bonesCost, papyrus.energyCost));
@@ -88,11 +88,15 @@ public class PluginTests
         var linked = new List<string>();
         foreach (var card in NewCard.cards)
         {
-            foreach (var target in new[] { card.iceCubeId?.name, card.tailId?.name, card.evolveId?.name })
+            // A link only produces its card through the ability that fires it.
+            foreach (var (target, ability) in new[] { (card.iceCubeId?.name, Ability.IceCube),
+                                                      (card.tailId?.name, Ability.TailOnHit),
+                                                      (card.evolveId?.name, Ability.Evolve) })
             {
                 if (target == null) continue;
                 linked.Add(card.name);
                 Assert.Contains(target, CardNames);
+                Assert.Contains(ability, card.abilities);
             }
         }
         Assert.Equal(new[] { "Undyne", "Sans", "Sans2", "Asgore", "Dummy" }, linked);
